@@ -7,7 +7,6 @@ namespace Com.Rtfparserkit.Rtf {
 	/// <java-name>
 	/// com/rtfparserkit/rtf/Command
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/rtfparserkit/rtf/Command", DoNotGenerateAcw=true)]
 	public sealed partial class Command : global::Java.Lang.Enum {
 
 

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Rtfparserkit.Rtf
 {
-	[global::Android.Runtime.Register ("com/rtfparserkit/rtf/Command", DoNotGenerateAcw=true)]
 	public sealed partial class Command : global::Java.Lang.Enum
 	{
 
