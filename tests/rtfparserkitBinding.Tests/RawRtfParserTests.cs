@@ -1,0 +1,31 @@
+using Com.Rtfparserkit.Parser;
+using Com.Rtfparserkit.Parser.Raw;
+using Xunit;
+
+namespace Com.Rtfparserkit.Tests
+{
+	public class RawRtfParserTests
+	{
+		[Fact]
+		public void RawParserReportsEachEventOfACallersSourceToItsListener ()
+		{
+			string[] expected = {
+				"document start", "{", "command rtf 1 True False", "command ansi 0 False False", "{",
+				"command b 0 False False", "bytes 626F6C64", "}", "command par 0 False False",
+				"bytes 636166E9", "binary 78797A", "}", "document end",
+			};
+			var listener = new RecordingListener ();
+			new RawRtfParser ().Parse (new ByteSource (@"{\rtf1\ansi{\b bold}\par caf\'e9\bin3 xyz}"), listener);
+			Assert.Equal (expected, listener.Events);
+
+			IRtfParser parser = new RawRtfParser ();
+			var throughInterface = new RecordingListener ();
+			parser.Parse (new ByteSource (@"{\rtf1\ansi{\b bold}\par caf\'e9\bin3 xyz}"), throughInterface);
+			Assert.Equal (expected, throughInterface.Events);
+
+			Assert.Throws<Java.Lang.Throwable> (() => new RawRtfParser ().Parse (new ByteSource (@"{\rtf1 no end"), new RecordingListener ()));
+			var error = Assert.Throws<Java.Lang.Throwable> (() => new RawRtfParser ().Parse (new ByteSource (@"{\rtf1 x}"), new RecordingListener { FailOn = "{" }));
+			Assert.Contains ("listener failed on {", error.Message);
+		}
+	}
+}
