@@ -27,5 +27,20 @@ namespace Com.Rtfparserkit.Tests
 			var error = Assert.Throws<Java.Lang.Throwable> (() => new RawRtfParser ().Parse (new ByteSource (@"{\rtf1 x}"), new RecordingListener { FailOn = "{" }));
 			Assert.Contains ("listener failed on {", error.Message);
 		}
+
+		class CallersParser : RawRtfParser
+		{
+		}
+
+		[Fact]
+		public void ACallersSubclassParsesSignedParametersAndSymbolsAndSkipsUnknownWords ()
+		{
+			var listener = new RecordingListener ();
+			new CallersParser ().Parse (new ByteSource (@"{\nosuchword a\li-20\{b\'41}"), listener);
+			Assert.Equal (new[] {
+				"document start", "{", "bytes 61", "command li -20 True False", "command { 0 False False", "bytes 6241", "}", "document end",
+			}, listener.Events);
+			Assert.Throws<Java.Lang.Throwable> (() => new RawRtfParser ().Parse (new ByteSource (@"{\rtf1\"), new RecordingListener ()));
+		}
 	}
 }
