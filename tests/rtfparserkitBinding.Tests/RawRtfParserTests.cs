@@ -41,6 +41,10 @@ namespace Com.Rtfparserkit.Tests
 				"document start", "{", "bytes 61", "command li -20 True False", "command { 0 False False", "bytes 6241", "}", "document end",
 			}, listener.Events);
 			Assert.Throws<Java.Lang.Throwable> (() => new RawRtfParser ().Parse (new ByteSource (@"{\rtf1\"), new RecordingListener ()));
+
+			var paragraphs = new RecordingListener ();
+			new RawRtfParser ().Parse (new ByteSource ("{a\\\r\nb}"), paragraphs);
+			Assert.Equal (new[] { "document start", "{", "bytes 61", "command par 0 False False", "bytes 62", "}", "document end" }, paragraphs.Events);
 		}
 	}
 }

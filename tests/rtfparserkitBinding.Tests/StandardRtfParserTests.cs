@@ -23,6 +23,7 @@ namespace Com.Rtfparserkit.Tests
 			Assert.Contains ("command generator 0 False True", listener.Events);
 			Assert.Contains ("command par 0 False False", listener.Events);
 			Assert.Throws<Java.Lang.Throwable> (() => Parse (@"{\rtf1\ansicpg99999 x}"));
+			Assert.Contains ("command paperw 11900 True False", Parse (@"{\rtf1{\*\nosuchword x}\paperw11900 y}").Events);
 		}
 
 		[Fact]

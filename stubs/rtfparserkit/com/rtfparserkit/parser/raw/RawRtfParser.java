@@ -57,7 +57,7 @@ public class RawRtfParser implements IRtfParser {
         }
         flushText();
         if (!isLetter(c)) {
-            Command symbol = Command.getInstance(String.valueOf((char) c));
+            Command symbol = c == '\r' || c == '\n' ? Command.par : Command.getInstance(String.valueOf((char) c));
             if (symbol != null)
                 listener.processCommand(symbol, 0, false, false);
             return;

@@ -98,6 +98,7 @@ public class StandardRtfParser implements IRtfParser, IRtfListener {
         handle(new ParserEvent(-1, null, IRtfListener::processGroupEnd));
         state = states.pop();
         bytesToSkip = 0;
+        nextOptional = false;
     }
 
     @Override
