@@ -71,7 +71,7 @@ namespace Com.Rtfparserkit.Converter.Text
         /// </summary>
         [Register(".ctor", "()V", "")]
         public StringTextConverterTest()
-            : base((IntPtr)0, JniHandleOwnership.DoNotTransfer)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the peer already exists, for example when the object is made
             // from an existing Java reference, so creating a second Java instance is skipped.
@@ -101,7 +101,7 @@ namespace Com.Rtfparserkit.Converter.Text
         }
 
         /// <summary>
-        /// Resovles the GetTestTextConversionHandler.
+        /// Resolves the GetTestTextConversionHandler.
         /// </summary>
         /// <returns>The selected Delegate.</returns>
         static Delegate GetTestTextConversionHandler()
